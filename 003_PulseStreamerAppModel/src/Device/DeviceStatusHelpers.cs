@@ -1,0 +1,47 @@
+using PulseStreamer;
+using System;
+using System.Threading;
+using System.Threading.Tasks;
+
+namespace PulseStreamerApp.Model.Device
+{
+    /// <summary>
+    /// Maps the device run state reported by the client onto the application's DeviceStatus values.
+    /// </summary>
+    public static class DeviceStatusHelpers
+    {
+        /// <summary>
+        /// Check device status for a given client.
+        /// <returns>The status.</returns>
+        /// </summary>
+        public static async Task<DeviceStatus> CheckStatusAsync(this PulseStreamerClient client)
+        {
+            // Any exception, including cancellation after the 500 ms token expires, is reported as
+            // NotConnected rather than thrown.
+            try
+            {
+                // check device status
+                var status = await (client.IsRunningAsync(new CancellationTokenSource(500).Token));
+                switch (status)
+                {
+                    case Status.UNTRIGGERED:
+                        return DeviceStatus.WaitForTrigger;
+                    case Status.FINISHED:
+                        return DeviceStatus.HasFinished;
+                    case Status.STREAMING:
+                        return DeviceStatus.IsStreaming;
+                    case Status.ARMED:
+                        return DeviceStatus.ConstantOutput;
+                    // Any status value not listed above is also treated as NotConnected.
+                    default:
+                        return DeviceStatus.NotConnected;
+                }
+            }
+            catch (Exception)
+            {
+                // gRPC call timed out
+                return DeviceStatus.NotConnected;
+            }
+        }
+    }
+}

@@ -1,0 +1,13 @@
+namespace PulseStreamerApp.Model.Device
+{
+    /// <summary>
+    /// Defines the waveform mode for the device
+    /// </summary>
+    public enum WaveformMode
+    {
+        /// <summary>Use the built-in sine generators</summary>
+        Builtin,
+        /// <summary>Use arbitrary waveforms, as defined by the user</summary>
+        Arbitrary
+    }
+}
