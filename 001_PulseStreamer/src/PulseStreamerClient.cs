@@ -14,7 +14,7 @@ namespace PulseStreamer
         {
             // The device is reached on port 50051 without transport security; the channel is
             // shared by every call on this instance.
-            channel = new Channel(ipAddress, 50051, ChannelCredentials.Insecure);
+            channel = new Grpc.Core.Channel(ipAddress, 50051, ChannelCredentials.Insecure);
             Client = new PulseStreamer.PulseStreamerClient(channel);
         }
 
@@ -49,7 +49,7 @@ namespace PulseStreamer
         }
 
         /// <summary>
-        /// Edge.Both and any unknown value map to the same falling-edge start as Edge.Falling.
+        /// Edge.Both starts on either edge; any unknown value maps to the falling-edge start.
         /// </summary>
         private static TriggerMessage.Types.Start ConvertEdge(Edge edge)
         {
@@ -60,7 +60,7 @@ namespace PulseStreamer
                 case Edge.Falling:
                     return TriggerMessage.Types.Start.HardwareFalling;
                 case Edge.Both:
-                    return TriggerMessage.Types.Start.HardwareFalling;
+                    return TriggerMessage.Types.Start.HardwareRisingAndFalling;
                 default:
                     return TriggerMessage.Types.Start.HardwareFalling;
             }
