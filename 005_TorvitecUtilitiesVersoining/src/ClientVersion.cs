@@ -1,7 +1,7 @@
 using System;
 using System.IO;
 
-namespace Torvitec.Utilities.Versoining
+namespace Torvitec.Utilities.Versioning
 {
     /// <summary>
     /// Process-wide holder of the client's version, parsed once from an embedded text resource on
@@ -45,12 +45,12 @@ namespace Torvitec.Utilities.Versoining
         {
             return Version.Major == version.Major;
         }
-        public bool IsSameMajorVersionSmaller(Version version)
+        public bool IsMajorVersionSmallerThanGui(Version version)
         {
             // True when the argument's major number is lower than the client's.
             return Version.Major > version.Major;
         }
-        public bool IsSameMajorVersionGreater(Version version)
+        public bool IsMajorVersionGreaterThanGui(Version version)
         {
             return Version.Major < version.Major;
         }
@@ -60,12 +60,12 @@ namespace Torvitec.Utilities.Versoining
         {
             return Version.Minor == version.Minor;
         }
-        public bool IsSameMinorSmaller(Version version)
+        public bool IsMinorVersionSmallerThanGui(Version version)
         {
             // Compares Minor alone; callers check the major number first for a full ordering.
             return Version.Minor > version.Minor;
         }
-        public bool IsSameMinorGreater(Version version)
+        public bool IsMinorVersionGreaterThanGui(Version version)
         {
             return Version.Minor < version.Minor;
         }

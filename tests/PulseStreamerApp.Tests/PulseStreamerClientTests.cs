@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 using PulseStreamer;
+using PulseStreamerApp.Model.IPScan;
 using PulseStreamerDevice;
 using Xunit;
 
@@ -84,15 +85,14 @@ namespace PulseStreamerApp.Tests
             Assert.Equal("bench-7", await client.getHostName());
 
             await client.setNetworkConfig("127.0.0.50", "255.0.0.0", "127.0.0.1", false, true);
-            var permanent = await client.getNetworkConfigAsync();
-            Assert.True(permanent.Dhcp);
+            Assert.False(NetworkConfig.FromNetworkReply(await client.getNetworkConfigAsync()).IsStaticIp);
 
             await client.setNetworkConfig("127.0.0.50", "255.0.0.0", "127.0.0.1", false, false);
-            permanent = await client.getNetworkConfigAsync();
-            Assert.False(permanent.Dhcp);
-            Assert.Equal("127.0.0.50", permanent.Ip);
-            Assert.Equal("255.0.0.0", permanent.Netmask);
-            Assert.Equal("127.0.0.1", permanent.Gateway);
+            var config = new NetworkConfig(NetworkConfig.FromNetworkReply(await client.getNetworkConfigAsync()));
+            Assert.True(config.IsStaticIp);
+            Assert.Equal("127.0.0.50", config.StaticIPAddress);
+            Assert.Equal("255.0.0.0", config.SubnetMask);
+            Assert.Equal("127.0.0.1", config.Gateway);
         }
     }
 }

@@ -24,13 +24,13 @@ namespace PulseStreamerApp.Model.Device
                 var status = await (client.IsRunningAsync(new CancellationTokenSource(500).Token));
                 switch (status)
                 {
-                    case Status.UNTRIGGERED:
+                    case Status.WaitForTrigger:
                         return DeviceStatus.WaitForTrigger;
-                    case Status.FINISHED:
+                    case Status.HasFinished:
                         return DeviceStatus.HasFinished;
-                    case Status.STREAMING:
+                    case Status.IsStreaming:
                         return DeviceStatus.IsStreaming;
-                    case Status.ARMED:
+                    case Status.ConstantOutput:
                         return DeviceStatus.ConstantOutput;
                     // Any status value not listed above is also treated as NotConnected.
                     default:

@@ -52,4 +52,16 @@ namespace PulseStreamerApp.Model.Device
             return state;
         }
     }
+
+    /// <summary>
+    /// Lets SteadyState's lists be filled as { {index, value}, ... }: each pair sets the entry at
+    /// that channel index.
+    /// </summary>
+    public static class SteadyStateListExtensions
+    {
+        public static void Add<T>(this List<T> list, int index, T value)
+        {
+            list[index] = value;
+        }
+    }
 }

@@ -6,8 +6,8 @@ namespace PulseStreamerApp.Model.Device
     public enum WaveformMode
     {
         /// <summary>Use the built-in sine generators</summary>
-        Builtin,
+        BuiltinWaveforms,
         /// <summary>Use arbitrary waveforms, as defined by the user</summary>
-        Arbitrary
+        ArbitraryWaveforms
     }
 }

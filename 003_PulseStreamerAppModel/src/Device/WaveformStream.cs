@@ -53,7 +53,7 @@ namespace PulseStreamerApp.Model.Device
             Analog = new List<AnalogWaveform>(Enumerable.Repeat(AnalogWaveform.CreateConstant(0), 2));
             FinalState = new SteadyState();
             // Defaults: start immediately, loop forever, low outputs and 0 V final state.
-            Start = Start.IMMEDIATE;
+            Start = Start.Immediate;
             RepeatIndefinitely = true;
             RepetitionCount = 1;
         }

@@ -1,11 +1,12 @@
 namespace PulseStreamerApp.Model.File
 {
     /// <summary>
-    /// Saved-file analog shapes; the numbers are stored, so they start at 1 and must not be
+    /// Saved-file analog shapes; 0 is the schema's off value, the numbers are stored and must not be
     /// renumbered, and names must match the schema.
     /// </summary>
     public enum AnalogWaveformType
     {
+        [Google.Protobuf.Reflection.OriginalName("ANALOG_OFF")] AnalogOff = 0,
         [Google.Protobuf.Reflection.OriginalName("ANALOG_CONSTANT")] AnalogConstant = 1,
         [Google.Protobuf.Reflection.OriginalName("ANALOG_SINE_WAVE")] AnalogSineWave = 2,
         [Google.Protobuf.Reflection.OriginalName("ANALOG_SQUARE_WAVE")] AnalogSquareWave = 3,

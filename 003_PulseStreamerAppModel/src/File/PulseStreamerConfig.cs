@@ -426,10 +426,10 @@ namespace PulseStreamerApp.Model.File {
     /// <summary>Field number for the "WaveformMode" field.</summary>
     public const int WaveformModeFieldNumber = 1;
     /// <summary>
-    /// Unset is the default and is never written. A value read back as Unset may have been set
+    /// BuiltinWaveforms is the default and is never written. A value read back as it may have been set
     /// explicitly or never set.
     /// </summary>
-    private global::PulseStreamerApp.Model.File.WaveformMode waveformMode_ = global::PulseStreamerApp.Model.File.WaveformMode.Unset;
+    private global::PulseStreamerApp.Model.File.WaveformMode waveformMode_ = global::PulseStreamerApp.Model.File.WaveformMode.BuiltinWaveforms;
     /// <summary>
     /// How are the pulses stored internally in the PulseStreamer: as a list of individual pulses, or combined sequences of digital individual values.
     /// </summary>
@@ -443,7 +443,7 @@ namespace PulseStreamerApp.Model.File {
 
     /// <summary>Field number for the "TriggerMode" field.</summary>
     public const int TriggerModeFieldNumber = 2;
-    private global::PulseStreamerApp.Model.File.TriggerMode triggerMode_ = global::PulseStreamerApp.Model.File.TriggerMode.Unset;
+    private global::PulseStreamerApp.Model.File.TriggerMode triggerMode_ = global::PulseStreamerApp.Model.File.TriggerMode.Immediate;
     /// <summary>
     /// If the PulseStreamer should execute a sequence once with a software start call or once with a TTL0 signal or multiple times with a TTL0 signal
     /// </summary>
@@ -639,8 +639,8 @@ namespace PulseStreamerApp.Model.File {
       int hash = 1;
       // Default values are left out of the hash, in line with WriteTo, so equal messages hash
       // equally.
-      if (WaveformMode != global::PulseStreamerApp.Model.File.WaveformMode.Unset) hash ^= WaveformMode.GetHashCode();
-      if (TriggerMode != global::PulseStreamerApp.Model.File.TriggerMode.Unset) hash ^= TriggerMode.GetHashCode();
+      if (WaveformMode != global::PulseStreamerApp.Model.File.WaveformMode.BuiltinWaveforms) hash ^= WaveformMode.GetHashCode();
+      if (TriggerMode != global::PulseStreamerApp.Model.File.TriggerMode.Immediate) hash ^= TriggerMode.GetHashCode();
       if (RepeatIndefinitely != false) hash ^= RepeatIndefinitely.GetHashCode();
       if (RepetitionCount != 0) hash ^= RepetitionCount.GetHashCode();
       if (steadyState_ != null) hash ^= SteadyState.GetHashCode();
@@ -661,13 +661,13 @@ namespace PulseStreamerApp.Model.File {
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public void WriteTo(pb::CodedOutputStream output) {
-      // Unset, false and 0 are skipped, so after a round trip a field set to its default cannot be
+      // The zero modes, false and 0 are skipped, so after a round trip a field set to its default cannot be
       // told apart from one never set. Enums are written as their integer values.
-      if (WaveformMode != global::PulseStreamerApp.Model.File.WaveformMode.Unset) {
+      if (WaveformMode != global::PulseStreamerApp.Model.File.WaveformMode.BuiltinWaveforms) {
         output.WriteRawTag(8);
         output.WriteEnum((int) WaveformMode);
       }
-      if (TriggerMode != global::PulseStreamerApp.Model.File.TriggerMode.Unset) {
+      if (TriggerMode != global::PulseStreamerApp.Model.File.TriggerMode.Immediate) {
         output.WriteRawTag(16);
         output.WriteEnum((int) TriggerMode);
       }
@@ -710,10 +710,10 @@ namespace PulseStreamerApp.Model.File {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public int CalculateSize() {
       int size = 0;
-      if (WaveformMode != global::PulseStreamerApp.Model.File.WaveformMode.Unset) {
+      if (WaveformMode != global::PulseStreamerApp.Model.File.WaveformMode.BuiltinWaveforms) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) WaveformMode);
       }
-      if (TriggerMode != global::PulseStreamerApp.Model.File.TriggerMode.Unset) {
+      if (TriggerMode != global::PulseStreamerApp.Model.File.TriggerMode.Immediate) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) TriggerMode);
       }
       if (RepeatIndefinitely != false) {
@@ -753,12 +753,12 @@ namespace PulseStreamerApp.Model.File {
       if (other == null) {
         return;
       }
-      // Only non-default values overwrite. A merge can never reset WaveformMode to Unset, a flag
+      // Only non-default values overwrite. A merge can never reset WaveformMode to its zero value, a flag
       // to false or RepetitionCount to 0.
-      if (other.WaveformMode != global::PulseStreamerApp.Model.File.WaveformMode.Unset) {
+      if (other.WaveformMode != global::PulseStreamerApp.Model.File.WaveformMode.BuiltinWaveforms) {
         WaveformMode = other.WaveformMode;
       }
-      if (other.TriggerMode != global::PulseStreamerApp.Model.File.TriggerMode.Unset) {
+      if (other.TriggerMode != global::PulseStreamerApp.Model.File.TriggerMode.Immediate) {
         TriggerMode = other.TriggerMode;
       }
       if (other.RepeatIndefinitely != false) {
