@@ -35,7 +35,7 @@ namespace PulseStreamerApp.ViewModel
             // These defaults give a constant output at 0 with valid timing. Period 1000 is already
             // a multiple of 8, and duration 500 plus offset 0 stays within it.
             channelIndex = Factory.Backing("ChannelIndex", 0);
-            waveformType = Factory.Backing("WaveformType", AnalogWaveformType.ConstantVolt);
+            waveformType = Factory.Backing("WaveformType", AnalogWaveformType.Constant);
             period = Factory.Backing("Period", 1000);
             duration = Factory.Backing("Duration", 500);
             timeOffset = Factory.Backing("TimeOffset", 0);
@@ -173,7 +173,7 @@ namespace PulseStreamerApp.ViewModel
         {
             get
             {
-                return WaveformType == AnalogWaveformType.ConstantVolt
+                return WaveformType == AnalogWaveformType.Constant
                         || WaveformType == AnalogWaveformType.SineWave
                         || WaveformType == AnalogWaveformType.SquareWave
                         || WaveformType == AnalogWaveformType.TriangleWave
@@ -222,7 +222,7 @@ namespace PulseStreamerApp.ViewModel
         {
             switch (WaveformType)
             {
-                case AnalogWaveformType.ConstantVolt:
+                case AnalogWaveformType.Constant:
                     // AmplitudeOffset is the constant value; Amplitude is ignored for constant.
                     double constVal = AmplitudeOffset;
                     return AnalogWaveform.CreateConstant(Conversions.VoltageToAdcCount(constVal));
@@ -251,39 +251,39 @@ namespace PulseStreamerApp.ViewModel
             {
                 switch (WaveformType)
                 {
-                    case AnalogWaveformType.ConstantVolt: return File.AnalogWaveformType.Constant;
-                    case AnalogWaveformType.SineWave: return File.AnalogWaveformType.SineWave;
-                    case AnalogWaveformType.SquareWave: return File.AnalogWaveformType.SquareWave;
-                    case AnalogWaveformType.TriangleWave: return File.AnalogWaveformType.TriangleWave;
-                    case AnalogWaveformType.SawtoothWave: return File.AnalogWaveformType.SawtoothWave;
-                    case AnalogWaveformType.Pulse: return File.AnalogWaveformType.Pulse;
+                    case AnalogWaveformType.Constant: return File.AnalogWaveformType.AnalogConstant;
+                    case AnalogWaveformType.SineWave: return File.AnalogWaveformType.AnalogSineWave;
+                    case AnalogWaveformType.SquareWave: return File.AnalogWaveformType.AnalogSquareWave;
+                    case AnalogWaveformType.TriangleWave: return File.AnalogWaveformType.AnalogTriangleWave;
+                    case AnalogWaveformType.SawtoothWave: return File.AnalogWaveformType.AnalogSawtoothWave;
+                    case AnalogWaveformType.Pulse: return File.AnalogWaveformType.AnalogPulse;
                 }
-                return File.AnalogWaveformType.Constant;
+                return File.AnalogWaveformType.AnalogConstant;
             }
             set
             {
                 switch (value)
                 {
-                    case File.AnalogWaveformType.Constant: 
-                        WaveformType = AnalogWaveformType.ConstantVolt;
+                    case File.AnalogWaveformType.AnalogConstant: 
+                        WaveformType = AnalogWaveformType.Constant;
                         break;
-                    case File.AnalogWaveformType.SineWave:
+                    case File.AnalogWaveformType.AnalogSineWave:
                         WaveformType = Device.AnalogWaveformType.SineWave;
                         break;
-                    case File.AnalogWaveformType.SquareWave:
+                    case File.AnalogWaveformType.AnalogSquareWave:
                         WaveformType = Device.AnalogWaveformType.SquareWave;
                         break;
-                    case File.AnalogWaveformType.TriangleWave:
+                    case File.AnalogWaveformType.AnalogTriangleWave:
                         WaveformType = Device.AnalogWaveformType.TriangleWave;
                         break;
-                    case File.AnalogWaveformType.SawtoothWave:
+                    case File.AnalogWaveformType.AnalogSawtoothWave:
                         WaveformType = Device.AnalogWaveformType.SawtoothWave;
                         break;
-                    case File.AnalogWaveformType.Pulse:
+                    case File.AnalogWaveformType.AnalogPulse:
                         WaveformType = Device.AnalogWaveformType.Pulse;
                         break;
                     default:
-                        WaveformType = Device.AnalogWaveformType.ConstantVolt;
+                        WaveformType = Device.AnalogWaveformType.Constant;
                         break;
                 }
             }

@@ -9,7 +9,6 @@ using System.Windows;
 using PulseStreamerApp.Model.IPScan;
 using Torvitec.Utilities.Common;
 using Torvitec.Utilities.Dialogs;
-using Torvitec.Utilities.Views;
 using ViewModule;
 using static ViewModule.CSharp.Extensions;
 
@@ -86,7 +85,7 @@ namespace PulseStreamerApp.ViewModel
             _scannedCount = Backing(Factory, "ScannedCount", 0);
             _inProgress = Backing(Factory, "InProgress", false);
             _progress = Backing(Factory, "Progress", 0);
-            _scanType = Backing(Factory, "ScanType", DeviceScanType.Discover);
+            _scanType = Backing(Factory, "ScanType", DeviceScanType.Discovery);
 
             _stop = CommandSync(Factory, StopCommand);
 
@@ -154,10 +153,10 @@ namespace PulseStreamerApp.ViewModel
         {
             switch (ScanType)
             {
-                case DeviceScanType.Discover:
+                case DeviceScanType.Discovery:
                     await DiscoverPulseStreamers();
                     break;
-                case DeviceScanType.Network:
+                case DeviceScanType.NetworkScan:
                     await ScanForPulseStreamersAsync(false);
                     break;
                 default:
@@ -413,9 +412,8 @@ namespace PulseStreamerApp.ViewModel
                     IsSelectedPulseStreamerValid = GetIsSelectedPulseStreamerValid();
                     if (value != null)
                     {
-                        // Only the setter below is run here: it stores the address if a listed
-                        // device has it, and sets the selection again, which is a no-op because
-                        // the value is equal.
+                        // Only the setter below is run here: it stores the address and sets the
+                        // selection again, which is a no-op because the value is equal.
                         PulseStreamerAddress = value.IPAddress;
                     }
                 }
@@ -433,11 +431,12 @@ namespace PulseStreamerApp.ViewModel
             get => _pulseStreamerAddress.Value;
             set
             {
+                // A typed address is kept for the scan by address, and selects the device if listed.
+                _pulseStreamerAddress.Value = value;
                 //Set selected if on list 
                 if (_pulseStreamers.Any(x => x.IPAddress == value))
                 {
                     SelectedPulseStreamer = _pulseStreamers.First(x => x.IPAddress == value);
-                    _pulseStreamerAddress.Value = value;
                 }
             }
         }

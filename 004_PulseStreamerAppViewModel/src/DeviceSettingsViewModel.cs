@@ -31,7 +31,7 @@ namespace PulseStreamerApp.ViewModel
         public DeviceSettingsViewModel(string deviceAddress)
         {
             this.DeviceAddress = deviceAddress;
-            this.deviceStatus  = Backing(this.Factory, "DeviceStatus", DeviceStatus.Disconnected);
+            this.deviceStatus  = Backing(this.Factory, "DeviceStatus", DeviceStatus.NotConnected);
             this.deviceStatusSubscription = this.CreateDeviceStatusSubscription();
         }
 

@@ -10,7 +10,6 @@ using PulseStreamerApp.Model.Device;
 using PulseStreamerApp.Model.Directories;
 using PulseStreamerApp.Model.IPScan;
 using Torvitec.Utilities.Common;
-using Torvitec.Utilities.Design;
 using Torvitec.Utilities.Dialogs;
 using Torvitec.Utilities.Versioning;
 using ViewModule;
@@ -41,7 +40,7 @@ namespace PulseStreamerApp.ViewModel
             this.DeviceAddress = deviceAddress;
             this.DeviceFullInformation = deviceFullInformation;
 
-            this.deviceSupport     = Backing(this.Factory, "DeviceSupport", DeviceSupport.None);
+            this.deviceSupport     = Backing(this.Factory, "DeviceSupport", DeviceSupport.Full);
             this.deviceInformation = Backing(this.Factory, "DeviceInformation", "Pulse Streamer");
             this.isConnected       = Backing(this.Factory, "IsConnected", false);
 
@@ -86,8 +85,8 @@ namespace PulseStreamerApp.ViewModel
                              .ObserveOn(SynchronizationContext.Current)
                              .Subscribe(status =>
                              {
-                                 this.IsConnected = status != DeviceStatus.Disconnected;
-                                 this.DeviceInformation = this.GetConnectionDeviceString(status != DeviceStatus.Disconnected);
+                                 this.IsConnected = status != DeviceStatus.NotConnected;
+                                 this.DeviceInformation = this.GetConnectionDeviceString(status != DeviceStatus.NotConnected);
                              });
         }
 
@@ -116,11 +115,11 @@ namespace PulseStreamerApp.ViewModel
                     //Check for major version mismatch
                     else if (ClientVersion.Instance.IsMajorVersionGreaterThanGui(firmware))
                     {
-                        this.DeviceSupport = DeviceSupport.NewerMajor;
+                        this.DeviceSupport = DeviceSupport.UnsupportedByGui;
                     }
                     else if (ClientVersion.Instance.IsMajorVersionSmallerThanGui(firmware))
                     {
-                        this.DeviceSupport = DeviceSupport.OlderMajor;
+                        this.DeviceSupport = DeviceSupport.UnsupportedByFw;
                     }
                     //Check if the firmware is newer than the latest release
                     else if (IPHelpers.ParseFirmware(latestVersionString, out
@@ -132,23 +131,23 @@ namespace PulseStreamerApp.ViewModel
                     else if (ClientVersion.Instance.IsSameMajorVersionAsClient(firmware) && 
                              ClientVersion.Instance.IsMinorVersionGreaterThanGui(firmware))
                     {
-                        this.DeviceSupport = DeviceSupport.NewerWarning;
+                        this.DeviceSupport = DeviceSupport.LimitedByGui;
                     }
                     else if (ClientVersion.Instance.IsSameMajorVersionAsClient(firmware) &&
                              ClientVersion.Instance.IsMinorVersionSmallerThanGui(firmware))
                     {
-                        this.DeviceSupport = DeviceSupport.OlderWarning;
+                        this.DeviceSupport = DeviceSupport.LimitedByFw;
                     }
                     else
                     {
-                        this.DeviceSupport = DeviceSupport.None;
+                        this.DeviceSupport = DeviceSupport.Full;
                     }
                 }
             }
             catch (Exception exc)
             {
                 // If the version cannot be read, the device is treated as older major.
-                this.DeviceSupport = DeviceSupport.OlderMajor;
+                this.DeviceSupport = DeviceSupport.UnsupportedByFw;
                 Logger.LogException(exc, nameof(SetDeviceStatusInformation));
                 MessageBox.Show("Error when analyzing Pulse Streamer firmware version.");
             }

@@ -5,6 +5,7 @@ using PulseStreamerApp.Model.File;
 using ViewModule;
 using DigitalWaveformType = PulseStreamerApp.Model.Device.DigitalWaveformType;
 using FileDigitalWaveformType = PulseStreamerApp.Model.File.DigitalWaveformType;
+using DigitalState = PulseStreamerApp.Model.Device.DigitalState;
 
 namespace PulseStreamerApp.ViewModel
 {
@@ -22,7 +23,7 @@ namespace PulseStreamerApp.ViewModel
         public DigitalChannelViewModel()
         {
             channelIndex = Factory.Backing(nameof(ChannelIndex), 0);
-            waveformType = Factory.Backing(nameof(WaveformType), DigitalWaveformType.Const);
+            waveformType = Factory.Backing(nameof(WaveformType), DigitalWaveformType.Constant);
             period = Factory.Backing(nameof(Period), 1000);
             duration = Factory.Backing(nameof(Duration), 500);
             timeOffset = Factory.Backing(nameof(TimeOffset), 0);
@@ -114,13 +115,13 @@ namespace PulseStreamerApp.ViewModel
         public bool HasTimeOffset => WaveformType == DigitalWaveformType.Pulse ||
                                           WaveformType == DigitalWaveformType.SquareWave;
 
-        public bool HasHighLow => WaveformType == DigitalWaveformType.Const;
+        public bool HasHighLow => WaveformType == DigitalWaveformType.Constant;
 
         public DigitalWaveform ToWaveform()
         {
             switch (WaveformType)
             {
-                case DigitalWaveformType.Const:
+                case DigitalWaveformType.Constant:
                     {
                         return DigitalWaveform.CreateConstant(HighLow);
                     }
@@ -148,21 +149,21 @@ namespace PulseStreamerApp.ViewModel
             {
                 switch (WaveformType)
                 {
-                    case DigitalWaveformType.Const:
+                    case DigitalWaveformType.Constant:
                         {
-                            return FileDigitalWaveformType.Const;
+                            return FileDigitalWaveformType.DigitalConstant;
                         }
                     case DigitalWaveformType.SquareWave:
                         {
-                            return FileDigitalWaveformType.SquareWave;
+                            return FileDigitalWaveformType.DigitalSquareWave;
                         }
                     case DigitalWaveformType.Pulse:
                         {
-                            return FileDigitalWaveformType.Pulse;
+                            return FileDigitalWaveformType.DigitalPulse;
                         }
                     default:
                         {
-                            return FileDigitalWaveformType.Const;
+                            return FileDigitalWaveformType.DigitalConstant;
                         }
                 }
             }
@@ -170,17 +171,17 @@ namespace PulseStreamerApp.ViewModel
             {
                 switch (value)
                 {
-                    case FileDigitalWaveformType.Const:
-                        WaveformType = DigitalWaveformType.Const;
+                    case FileDigitalWaveformType.DigitalConstant:
+                        WaveformType = DigitalWaveformType.Constant;
                         break;
-                    case FileDigitalWaveformType.SquareWave:
+                    case FileDigitalWaveformType.DigitalSquareWave:
                         WaveformType = DigitalWaveformType.SquareWave;
                         break;
-                    case FileDigitalWaveformType.Pulse:
+                    case FileDigitalWaveformType.DigitalPulse:
                         WaveformType = DigitalWaveformType.Pulse;
                         break;
                     default:
-                        WaveformType = DigitalWaveformType.Const;
+                        WaveformType = DigitalWaveformType.Constant;
                         break;
                 }
             }

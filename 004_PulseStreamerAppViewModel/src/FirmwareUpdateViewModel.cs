@@ -155,7 +155,7 @@ namespace PulseStreamerApp.ViewModel
             selectedFileName = Factory.Backing(nameof(SelectedFileName), "");
             consoleText = Factory.Backing(nameof(ConsoleText), "");
             userInput = Factory.Backing(nameof(UserInput), "");
-            updateStatus = Factory.Backing(nameof(UpdateStatus), UpdateStatus.None);
+            updateStatus = Factory.Backing(nameof(UpdateStatus), UpdateStatus.Ready);
             updateExitCode = Factory.Backing(nameof(UpdateExitCode), 0);
 
             updateCommand = Factory.CommandAsync(DoFirmwareUpdate, _cts.Token);
@@ -203,7 +203,7 @@ namespace PulseStreamerApp.ViewModel
                 }
             }
 
-            UpdateStatus = UpdateStatus.FileCheckError;
+            UpdateStatus = UpdateStatus.ExtractFailed;
             LatestVersion = null;
             IsProgressBarIndeterminate = false;
             CurrentProgress = 100;
@@ -215,10 +215,10 @@ namespace PulseStreamerApp.ViewModel
             switch (navigateTo)
             {
                 case NavigateToLocations.Changelog:
-                    Process.Start(FirmwareUpdateDirectory.Instance.ChangelogUri.ToString());
+                    Process.Start(new ProcessStartInfo(FirmwareUpdateDirectory.Instance.ChangelogUri.ToString()) { UseShellExecute = true });
                     break;
-                case NavigateToLocations.UpdatePage:
-                    Process.Start(FirmwareUpdateDirectory.Instance.PsDownloadsPageUri.ToString());
+                case NavigateToLocations.DownloadsPage:
+                    Process.Start(new ProcessStartInfo(FirmwareUpdateDirectory.Instance.PsDownloadsPageUri.ToString()) { UseShellExecute = true });
                     break;
                 default:
                     AddLog($"Cannot find the URL to navigate to {navigateTo}");
@@ -318,7 +318,7 @@ namespace PulseStreamerApp.ViewModel
             catch (WebException e)
             {
                 AddLog(e.Message);
-                UpdateStatus = UpdateStatus.Failed;
+                UpdateStatus = UpdateStatus.DownloadFailed;
                 if (e.Status != WebExceptionStatus.RequestCanceled)
                 {
                     AddLog("An unexpected error occurred! Please try again");
@@ -328,7 +328,7 @@ namespace PulseStreamerApp.ViewModel
             }
             catch
             {
-                UpdateStatus = UpdateStatus.Failed;
+                UpdateStatus = UpdateStatus.DownloadFailed;
                 AddLog("An unexpected error occurred! Please try again");
                 AddLog("If problem persists, contact Torvitec Instruments support!");
                 FirmwareUpdateDirectory.Instance.DeleteFirmwareDirectory();
@@ -337,7 +337,7 @@ namespace PulseStreamerApp.ViewModel
 
         private async void DownloadFileCompleted(object sender, AsyncCompletedEventArgs e)
         {
-            UpdateStatus = UpdateStatus.DownloadComplete;
+            UpdateStatus = UpdateStatus.Downloaded;
             try
             {
                 await Task.Run(() => ExtractZip(FirmwareUpdateDirectory.Instance.UpdateFileFullPath,
@@ -365,7 +365,7 @@ namespace PulseStreamerApp.ViewModel
             UpdateStatus = UpdateStatus.Extracting;
             ZipHelper.ExtractToDirectory(sourceFile, destination,
                 new ZipProgress<double>(p => ReportUnZipProgress(p, OfflineUpdate)), out var message);
-            UpdateStatus = UpdateStatus.ExtractComplete;
+            UpdateStatus = UpdateStatus.Extracted;
             AddLog(message);
         }
 
@@ -392,7 +392,7 @@ namespace PulseStreamerApp.ViewModel
             IsUpdating = true;
             CanUpdate = false;
             CurrentProgress = 0;
-            UpdateStatus = UpdateStatus.RunningUpdate;
+            UpdateStatus = UpdateStatus.Updating;
             _firmwareUpdateService.OnUpdateLineReceived += FirmwareUpdateServiceOnOnUpdateLineReceived;
             AddLog("Installing Update");
             AddLog("Please do not disconnect the Pulse Streamer, PC and the network connection");
@@ -401,9 +401,9 @@ namespace PulseStreamerApp.ViewModel
             var upStatus = await _firmwareUpdateService.RunFirmwareUpdateAsync(cancellationToken);
             CurrentProgress = 100;
 
-            if (upStatus.Status == UpdateStatus.Error)
+            if (upStatus.Status == UpdateStatus.UpdateFailed)
             {
-                UpdateStatus = UpdateStatus.Error;
+                UpdateStatus = UpdateStatus.UpdateFailed;
                 if (OfflineUpdate)
                 {
                     AddLog("There was a problem with the update! Please ensure a valid update file is selected.");
@@ -421,7 +421,7 @@ namespace PulseStreamerApp.ViewModel
             }
             else
             {
-                UpdateStatus = UpdateStatus.UpdateSuccess;
+                UpdateStatus = UpdateStatus.Updated;
                 AddLog("Firmware updated!");
                 CurrentVersion = LatestVersion;
             }
@@ -458,7 +458,7 @@ namespace PulseStreamerApp.ViewModel
 
         public void OnWindowClosing(object sender, CancelEventArgs e)
         {
-            if (UpdateStatus == UpdateStatus.Downloading || UpdateStatus == UpdateStatus.RunningUpdate ||
+            if (UpdateStatus == UpdateStatus.Downloading || UpdateStatus == UpdateStatus.Updating ||
                 UpdateStatus == UpdateStatus.Extracting)
             {
                 var result = MessageBox.Show(

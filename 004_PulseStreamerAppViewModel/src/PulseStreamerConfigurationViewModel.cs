@@ -13,6 +13,8 @@ using ViewModule;
 using static ViewModule.CSharp.Extensions;
 using WaveformMode = PulseStreamerApp.Model.Device.WaveformMode;
 using TriggerMode = PulseStreamerApp.Model.Device.TriggerMode;
+using DigitalWaveformType = PulseStreamerApp.Model.Device.DigitalWaveformType;
+using AnalogWaveformType = PulseStreamerApp.Model.Device.AnalogWaveformType;
 
 namespace PulseStreamerApp.ViewModel
 {
@@ -249,8 +251,8 @@ namespace PulseStreamerApp.ViewModel
                 FinalState = FinalState.ToSteadyState(),
                 RepeatIndefinitely = TriggerSettings.RepeatIndefinitely,
                 RepetitionCount = TriggerSettings.RepetitionCount,
-                Start = TriggerSettings.TriggerMode == TriggerMode.Software ?
-                    global::PulseStreamer.Start.Immediate : global::PulseStreamer.Start.Hardware
+                Start = TriggerSettings.TriggerMode == TriggerMode.Immediate ?
+                    global::PulseStreamer.Start.Immediate : global::PulseStreamer.Start.HardwareFalling
             };
 
             switch (SelectedMode)
@@ -295,7 +297,7 @@ namespace PulseStreamerApp.ViewModel
                 RepeatIndefinitely = TriggerSettings.RepeatIndefinitely,
                 RepetitionCount = TriggerSettings.RepetitionCount,
                 TriggerMode = TriggerSettings.TriggerMode == TriggerMode.Hardware ?
-                    PulseStreamerApp.Model.File.TriggerMode.Hardware : PulseStreamerApp.Model.File.TriggerMode.Software,
+                    PulseStreamerApp.Model.File.TriggerMode.Hardware : PulseStreamerApp.Model.File.TriggerMode.Immediate,
                 FinalState = FinalState.ToFileSteadyState()
             };
 
@@ -329,7 +331,7 @@ namespace PulseStreamerApp.ViewModel
             TriggerSettings.RepetitionCount = config.RepetitionCount;
             TriggerSettings.TriggerMode =
                 config.TriggerMode == PulseStreamerApp.Model.File.TriggerMode.Hardware ?
-                TriggerMode.Hardware : TriggerMode.Software;
+                TriggerMode.Hardware : TriggerMode.Immediate;
 
             FinalState.LoadFileSteadyState(config.FinalState);
 

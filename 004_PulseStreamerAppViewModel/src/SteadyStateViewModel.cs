@@ -130,7 +130,7 @@ namespace PulseStreamerApp.ViewModel
 
             foreach (var state in boolStates)
             {
-                fileState.DigitalChannels.Add(state ? Model.File.DigitalState.On : Model.File.DigitalState.Off);
+                fileState.DigitalChannels.Add(state ? Model.File.DigitalState.High : Model.File.DigitalState.Low);
             }
 
             // Analog channels are stored as ADC counts rather than volts, in the same count form
@@ -151,14 +151,14 @@ namespace PulseStreamerApp.ViewModel
         /// </summary>
         public void LoadFileSteadyState(File.SteadyState state)
         {
-            this.Digital0 = state.DigitalChannels[0] == File.DigitalState.On;
-            this.Digital1 = state.DigitalChannels[1] == File.DigitalState.On;
-            this.Digital2 = state.DigitalChannels[2] == File.DigitalState.On;
-            this.Digital3 = state.DigitalChannels[3] == File.DigitalState.On;
-            this.Digital4 = state.DigitalChannels[4] == File.DigitalState.On;
-            this.Digital5 = state.DigitalChannels[5] == File.DigitalState.On;
-            this.Digital6 = state.DigitalChannels[6] == File.DigitalState.On;
-            this.Digital7 = state.DigitalChannels[7] == File.DigitalState.On;
+            this.Digital0 = state.DigitalChannels[0] == File.DigitalState.High;
+            this.Digital1 = state.DigitalChannels[1] == File.DigitalState.High;
+            this.Digital2 = state.DigitalChannels[2] == File.DigitalState.High;
+            this.Digital3 = state.DigitalChannels[3] == File.DigitalState.High;
+            this.Digital4 = state.DigitalChannels[4] == File.DigitalState.High;
+            this.Digital5 = state.DigitalChannels[5] == File.DigitalState.High;
+            this.Digital6 = state.DigitalChannels[6] == File.DigitalState.High;
+            this.Digital7 = state.DigitalChannels[7] == File.DigitalState.High;
 
             // A voltage that went through VoltageToAdcCount and back may not equal the value
             // entered, depending on the conversion's rounding.

@@ -18,7 +18,7 @@ namespace PulseStreamerApp.ViewModel
         {
             this.triggerMode = this.Factory.Backing(
                 nameof(TriggerMode),
-                defaultValue: TriggerMode.Manual
+                defaultValue: TriggerMode.Immediate
             );
 
             this.repeatIndefinitely = this.Factory.Backing(
