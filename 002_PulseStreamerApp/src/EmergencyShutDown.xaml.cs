@@ -33,6 +33,7 @@ public partial class EmergencyShutdownWindow : Window
         };
 
         SendCrashDatButton.Click += OnSendCrashDatButtonClick;
+        ShutdownButton.Click += (s, e) => Close();
     }
 
     private async void OnSendCrashDatButtonClick(object sender, RoutedEventArgs e)

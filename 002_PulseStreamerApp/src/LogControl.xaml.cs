@@ -3,6 +3,7 @@ using System.Collections.ObjectModel;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Threading;
+using Torvitec.Utilities.Common;
 
 namespace PulseStreamerApp;
 
@@ -24,6 +25,11 @@ public partial class LogControl
         InitializeComponent();
 
         Logs = new ObservableCollection<string>();
+
+        // The log is written from any thread; its lines reach the list through the dispatcher.
+        System.Action<string> addLine = line => Dispatcher.BeginInvoke(new System.Action(() => Logs.Add(line)));
+        Loaded += (s, e) => Logger.LineLogged += addLine;
+        Unloaded += (s, e) => Logger.LineLogged -= addLine;
 
         // Items is watched instead of Logs, so the scroll still follows if Logs is swapped for
         // another collection.

@@ -21,6 +21,11 @@ namespace PulseStreamerApp
             this.Loaded += (s, e) => Logger.Log("Loaded MainWindow", ".ctor");
         }
 
+        private void OnAboutClick(object sender, RoutedEventArgs e)
+        {
+            new AboutWindow { Owner = this }.ShowDialog();
+        }
+
         private void Window_Closed(object sender, EventArgs e)
         {
             // Exit the application unless the closed window carries a tag.

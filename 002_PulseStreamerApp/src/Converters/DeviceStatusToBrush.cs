@@ -15,19 +15,19 @@ namespace PulseStreamerApp.Converters
             if (!(value is DeviceStatus))
                 return null;
 
-            // Unknown and any value outside the listed cases share the same pink brush, so new
-            // states show as unknown until added here.
+            // HasFinished and any value outside the listed cases share the same pink brush, so new
+            // states show like a finished sequence until added here.
             switch ((DeviceStatus)value)
             {
-                case DeviceStatus.Unknown:
+                case DeviceStatus.HasFinished:
                     return Brushes.LightPink;
-                case DeviceStatus.Running:
+                case DeviceStatus.IsStreaming:
                     return Brushes.LightGreen;
-                case DeviceStatus.Unreachable:
+                case DeviceStatus.NotConnected:
                     return Brushes.LightBlue;
-                case DeviceStatus.Idle:
+                case DeviceStatus.ConstantOutput:
                     return Brushes.LightSeaGreen;
-                case DeviceStatus.Locked:
+                case DeviceStatus.WaitForTrigger:
                     return Brushes.Gold;
                 default:
                     return Brushes.LightPink;

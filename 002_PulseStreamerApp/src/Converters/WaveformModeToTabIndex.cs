@@ -12,8 +12,8 @@ namespace PulseStreamerApp.Converters
         {
             if (value is WaveformMode)
             {
-                // Only Sequence maps to the second tab; every other mode selects the first.
-                return ((WaveformMode)value) == WaveformMode.Sequence ? 1 : 0;
+                // Only ArbitraryWaveforms maps to the second tab; every other mode selects the first.
+                return ((WaveformMode)value) == WaveformMode.ArbitraryWaveforms ? 1 : 0;
             }
             return null;
         }
@@ -22,10 +22,10 @@ namespace PulseStreamerApp.Converters
         {
             if (value is Int32)
             {
-                // Any index other than 1, including non-integers, falls back to Static.
-                return ((Int32)value) == 1 ? WaveformMode.Sequence : WaveformMode.Static;
+                // Any index other than 1, including non-integers, falls back to BuiltinWaveforms.
+                return ((Int32)value) == 1 ? WaveformMode.ArbitraryWaveforms : WaveformMode.BuiltinWaveforms;
             }
-            return WaveformMode.Static;
+            return WaveformMode.BuiltinWaveforms;
         }
 
         public override object ProvideValue(IServiceProvider serviceProvider)
