@@ -23,6 +23,8 @@ namespace PulseStreamerApp.Tests
         [Fact]
         public async Task StatusFollowsWhatTheDeviceDoes()
         {
+            // The status check allows 500 ms; the first call also opens the connection.
+            await client.ResetAsync();
             Assert.Equal(DeviceStatus.ConstantOutput, await client.CheckStatusAsync());
 
             var pulses = new[] { new Pulse { Channels = new List<Channel> { Channel.Digital1 }, Ticks = 32 } };

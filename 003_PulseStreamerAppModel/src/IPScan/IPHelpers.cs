@@ -18,7 +18,7 @@ namespace PulseStreamerApp.Model.IPScan
         /// <summary>
         /// How long one address may take to answer during a scan.
         /// </summary>
-        private const int ProbeTimeoutMilliseconds = 1000;
+        private const int ProbeTimeoutMilliseconds = 2000;
 
         private static readonly Regex FirmwarePattern = new Regex(@"^\s*(\d+)\.(\d+)\.(\d+)(?:-(\S+))?\s*(.*?)\s*$");
 
