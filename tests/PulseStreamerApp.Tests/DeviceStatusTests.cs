@@ -1,30 +1,23 @@
-using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 using PulseStreamer;
 using PulseStreamerApp.Model.Device;
-using PulseStreamerDevice;
 using Xunit;
 
 namespace PulseStreamerApp.Tests
 {
-    public class DeviceStatusTests : IDisposable
+    public class DeviceStatusTests : StandInTest
     {
-        private const string Address = "127.0.0.3";
-        private readonly DeviceStandIn device = new DeviceStandIn(Address);
-        private readonly PulseStreamerClient client = new PulseStreamerClient(Address);
-
-        public void Dispose()
+        public DeviceStatusTests() : base("127.0.0.3")
         {
-            client.Shutdown();
-            device.Dispose();
         }
 
         [Fact]
         public async Task StatusFollowsWhatTheDeviceDoes()
         {
-            // The status check allows 500 ms; the first call also opens the connection.
-            await client.ResetAsync();
+            // The status check allows 500 ms; a first unhurried round of the same calls opens the
+            // connection and warms both ends up.
+            await client.IsRunningAsync();
             Assert.Equal(DeviceStatus.ConstantOutput, await client.CheckStatusAsync());
 
             var pulses = new[] { new Pulse { Channels = new List<Channel> { Channel.Digital1 }, Ticks = 32 } };

@@ -1,9 +1,7 @@
-using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 using PulseStreamer;
 using PulseStreamerApp.Model.IPScan;
-using PulseStreamerDevice;
 using Xunit;
 
 namespace PulseStreamerApp.Tests
@@ -11,16 +9,10 @@ namespace PulseStreamerApp.Tests
     /// <summary>
     /// Every call of the client against the device stand-in, read back from what the device holds.
     /// </summary>
-    public class PulseStreamerClientTests : IDisposable
+    public class PulseStreamerClientTests : StandInTest
     {
-        private const string Address = "127.0.0.2";
-        private readonly DeviceStandIn device = new DeviceStandIn(Address);
-        private readonly PulseStreamerClient client = new PulseStreamerClient(Address);
-
-        public void Dispose()
+        public PulseStreamerClientTests() : base("127.0.0.2")
         {
-            client.Shutdown();
-            device.Dispose();
         }
 
         [Fact]

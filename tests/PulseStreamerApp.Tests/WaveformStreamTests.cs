@@ -4,7 +4,6 @@ using System.Linq;
 using System.Threading.Tasks;
 using PulseStreamer;
 using PulseStreamerApp.Model.Device;
-using PulseStreamerDevice;
 using Xunit;
 
 namespace PulseStreamerApp.Tests
@@ -12,17 +11,17 @@ namespace PulseStreamerApp.Tests
     /// <summary>
     /// Steady state, built-in and CSV waveforms streamed through the model to the device stand-in.
     /// </summary>
-    public class WaveformStreamTests : IDisposable
+    public class WaveformStreamTests : StandInTest
     {
-        private const string Address = "127.0.0.4";
-        private readonly DeviceStandIn device = new DeviceStandIn(Address);
-        private readonly PulseStreamerClient client = new PulseStreamerClient(Address);
         private readonly string csvPath = Path.GetTempFileName();
 
-        public void Dispose()
+        public WaveformStreamTests() : base("127.0.0.4")
         {
-            client.Shutdown();
-            device.Dispose();
+        }
+
+        public override void Dispose()
+        {
+            base.Dispose();
             File.Delete(csvPath);
         }
 
