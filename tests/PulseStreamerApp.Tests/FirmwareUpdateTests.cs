@@ -98,8 +98,11 @@ namespace PulseStreamerApp.Tests
         {
             var zip = Path.Combine(root, "damaged.zip");
             File.WriteAllText(zip, "not a zip archive");
+            if (Directory.Exists(directory.UpdateDownloadPath))
+                Directory.Delete(directory.UpdateDownloadPath, true);
             ZipHelper.ExtractToDirectory(zip, directory.UpdateDownloadPath, new ZipProgress<double>(p => { }), out var message);
             Assert.StartsWith("Could not extract", message);
+            Assert.True(Directory.Exists(directory.UpdateDownloadPath));
         }
     }
 }

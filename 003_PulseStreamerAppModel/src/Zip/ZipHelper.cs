@@ -8,12 +8,14 @@ namespace PulseStreamerApp.Model.Zip
     {
         /// <summary>
         /// Extracts every entry, overwriting, and reports the fraction done (0 to 1) after each.
-        /// A damaged or missing archive does not throw: message says what happened.
+        /// A damaged or missing archive does not throw: message says what happened, and the
+        /// destination folder is there either way.
         /// </summary>
         public static void ExtractToDirectory(string sourceFile, string destination, IProgress<double> progress, out string message)
         {
             try
             {
+                Directory.CreateDirectory(destination);
                 using (var archive = ZipFile.OpenRead(sourceFile))
                 {
                     var count = archive.Entries.Count;
