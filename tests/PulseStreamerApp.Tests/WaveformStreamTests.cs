@@ -130,6 +130,35 @@ namespace PulseStreamerApp.Tests
         }
 
         [Fact]
+        public void SquareWavesKeepEveryTickAndPulsesNoEmptySteps()
+        {
+            Assert.Equal(new[] { 5, 4, 5, 4 }, DigitalWaveform.CreateSquareWave(9, 0).Sequence(18).Select(e => e.Ticks));
+            Assert.Equal(32, DigitalWaveform.CreateSquareWave(1, 0).Sequence(32).Take(64).Sum(e => e.Ticks));
+            Assert.Equal(32, AnalogWaveform.CreateSquareWave(1, 0, 100, 0).Sequence(32).Take(64).Sum(e => e.Ticks));
+            // High before the offset, at the offset it falls to minus the amplitude.
+            Assert.Equal(new[] { (3, 100), (5, -100), (4, 100) },
+                AnalogWaveform.CreateSquareWave(9, 3, 100, 0).Sequence(12).Select(e => (e.Ticks, e.AdcCount)));
+            Assert.Equal(new[] { 10, 10 }, DigitalWaveform.CreatePulse(10, 10, 0).Sequence(20).Select(e => e.Ticks));
+            Assert.Equal(new[] { 10, 10 }, DigitalWaveform.CreatePulse(10, 0, 0).Sequence(20).Select(e => e.Ticks));
+        }
+
+        [Fact]
+        public void TimeOffsetDelaysTheSampledShapes()
+        {
+            var shapes = new Func<int, AnalogWaveform>[]
+            {
+                offset => AnalogWaveform.CreateSineWave(80, offset, 1000, 0),
+                offset => AnalogWaveform.CreateTriangleWave(80, offset, 1000, 0),
+                offset => AnalogWaveform.CreateSawtoothWave(80, offset, 1000, 0)
+            };
+            foreach (var shape in shapes)
+            {
+                var plain = shape(0).Sequence(80).Select(e => e.AdcCount).ToList();
+                Assert.Equal(plain.Take(8), shape(16).Sequence(80).Select(e => e.AdcCount).Skip(2));
+            }
+        }
+
+        [Fact]
         public void VoltagesConvertToAdcCounts()
         {
             Assert.Equal(32767, Conversions.VoltageToAdcCount(1.0));

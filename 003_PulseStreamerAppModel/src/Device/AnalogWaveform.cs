@@ -61,13 +61,13 @@ namespace PulseStreamerApp.Model.Device
         /// <param name="amplitudeOffset">Amplitude offset in ADC counts. Offset is added to the specified amplitude.</param>
         public static AnalogWaveform CreateSineWave(int period, int timeOffset, int amplitude, int amplitudeOffset)
         {
-            // The time offset is converted to a phase angle; period must be non-zero. Example:
-            // period 100 with offset 25 gives π/2.
+            // The time offset is converted to a phase angle that delays the wave; period must be
+            // non-zero. Example: period 100 with offset 25 gives -π/2.
             return new AnalogSineWave
             {
                 Amplitude = amplitude,
                 AmplitudeOffset = amplitudeOffset,
-                Phase = 2 * Math.PI * timeOffset / period,
+                Phase = -2 * Math.PI * timeOffset / period,
                 Period = period
             };
         }
@@ -107,7 +107,7 @@ namespace PulseStreamerApp.Model.Device
             {
                 Amplitude = amplitude,
                 AmplitudeOffset = amplitudeOffset,
-                Phase = 2 * Math.PI * timeOffset / period,
+                Phase = -2 * Math.PI * timeOffset / period,
                 Period = period
             };
         }
@@ -128,7 +128,7 @@ namespace PulseStreamerApp.Model.Device
             {
                 Amplitude = amplitude,
                 AmplitudeOffset = amplitudeOffset,
-                Phase = 2 * Math.PI * timeOffset / period,
+                Phase = -2 * Math.PI * timeOffset / period,
                 Period = period
             };
         }
@@ -242,18 +242,18 @@ namespace PulseStreamerApp.Model.Device
 
         public override IEnumerable<AnalogSequenceElement> Sequence(long ticks)
         {
-            // Before the first edge the signal is low for TimeOffset mod Period ticks, and the
-            // high half starts after that. A Period of 0 throws DivideByZeroException.
+            // Before the first edge the signal is high for TimeOffset mod Period ticks, and the
+            // low half starts after that. A Period of 0 throws DivideByZeroException.
             long counter = Math.Min(TimeOffset % Period, ticks);
             if (counter != 0)
-                yield return new AnalogSequenceElement { AdcCount = AmplitudeOffset - Amplitude, Ticks = (int)counter };
-            bool isHigh = true;
-            // An odd period is truncated. Example: period 7 gives half periods of 3, so the actual
-            // period is 6.
+                yield return new AnalogSequenceElement { AdcCount = AmplitudeOffset + Amplitude, Ticks = (int)counter };
+            bool isHigh = false;
+            // An odd period gives the low half the extra tick. Example: period 7 gives 4 low and 3
+            // high; period 1 has a high half of no ticks, which Compact drops.
             int halfPeriod = Period / 2;
             while (counter < ticks)
             {
-                long increment = Math.Min(halfPeriod, ticks - counter);
+                long increment = Math.Min(isHigh ? halfPeriod : Period - halfPeriod, ticks - counter);
                 counter += increment;
                 // next state
                 yield return new AnalogSequenceElement { AdcCount = isHigh ? AmplitudeOffset + Amplitude : AmplitudeOffset - Amplitude, Ticks = (int)increment };

@@ -21,7 +21,9 @@ namespace PulseStreamerApp.Model.Device
             try
             {
                 // check device status
-                var status = await (client.IsRunningAsync(new CancellationTokenSource(500).Token));
+                Status status;
+                using (var timeout = new CancellationTokenSource(500))
+                    status = await (client.IsRunningAsync(timeout.Token));
                 switch (status)
                 {
                     case Status.WaitForTrigger:

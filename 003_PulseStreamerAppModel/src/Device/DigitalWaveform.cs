@@ -136,14 +136,16 @@ namespace PulseStreamerApp.Model.Device
             if (counter != 0)
                 yield return new DigitalSequenceElement { State = DigitalState.Low, Ticks = (int)counter };
             DigitalState nextState = DigitalState.High;
-            // Odd periods lose one tick. Example: period 9 produces 4 high and 4 low.
+            // An odd period gives the high half the extra tick. Example: period 9 produces 5 high
+            // and 4 low; period 1 has no low half.
             int halfPeriod = Period / 2;
             while (counter < ticks)
             {
-                long increment = Math.Min(halfPeriod, ticks - counter);
+                long increment = Math.Min(nextState == DigitalState.High ? Period - halfPeriod : halfPeriod, ticks - counter);
                 counter += increment;
                 // next state
-                yield return new DigitalSequenceElement { State = nextState, Ticks = (int)increment };
+                if (increment != 0)
+                    yield return new DigitalSequenceElement { State = nextState, Ticks = (int)increment };
                 nextState = nextState == DigitalState.Low ? DigitalState.High : DigitalState.Low;
             }
         }
@@ -169,12 +171,12 @@ namespace PulseStreamerApp.Model.Device
             DigitalState nextState = DigitalState.High;
             while (counter < ticks)
             {
-                // If Duration equals 0 or Period, a zero-tick element is produced, and the stream
-                // merge cannot consume it.
+                // If Duration equals 0 or Period, that side has no ticks and yields no element.
                 long increment = Math.Min(nextState == DigitalState.Low ? Period - Duration : Duration, ticks - counter);
                 counter += increment;
                 // next state
-                yield return new DigitalSequenceElement { State = nextState, Ticks = (int)increment };
+                if (increment != 0)
+                    yield return new DigitalSequenceElement { State = nextState, Ticks = (int)increment };
                 if (nextState == DigitalState.Low)
                     nextState = DigitalState.High;
                 else

@@ -16,7 +16,7 @@ namespace PulseStreamerApp.Model.Device
             return new AnalogSequenceElement
             {
                 Ticks = elem.Ticks,
-                AdcCount = (Math.Sign(elem.AdcCount) * ((Math.Sign(elem.AdcCount) * elem.AdcCount) & 0x7FF0)),
+                AdcCount = (Math.Sign(elem.AdcCount) * (Math.Min(Math.Sign(elem.AdcCount) * elem.AdcCount, 0x7FFF) & 0x7FF0)),
             };
         }
 
