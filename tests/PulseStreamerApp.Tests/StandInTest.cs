@@ -1,4 +1,6 @@
 using System;
+using System.Runtime.CompilerServices;
+using System.Threading;
 using PulseStreamer;
 using PulseStreamerDevice;
 
@@ -17,6 +19,13 @@ namespace PulseStreamerApp.Tests
             device = new DeviceStandIn(address);
             client = new PulseStreamerClient(address);
         }
+
+        /// <summary>
+        /// The test host keeps pool threads busy; with as few pool threads as cores, a reply can
+        /// wait past the 500 ms a status check allows, so the pool starts with more.
+        /// </summary>
+        [ModuleInitializer]
+        internal static void StartWithEnoughPoolThreads() => ThreadPool.SetMinThreads(16, 16);
 
         public virtual void Dispose()
         {
