@@ -28,6 +28,10 @@ namespace PulseStreamerApp
 
         private void Window_Closed(object sender, EventArgs e)
         {
+            // The device polls of this window end with it.
+            var viewModel = (PulseStreamerConfigurationViewModel)DataContext;
+            viewModel.DeviceSettings.Dispose();
+            viewModel.DeviceSupportViewModel.Dispose();
             // Exit the application unless the closed window carries a tag.
             if (sender is Window window && window.Tag == null)
                 Application.Current.Shutdown();

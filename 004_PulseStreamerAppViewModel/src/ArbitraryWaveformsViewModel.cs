@@ -81,8 +81,7 @@ namespace PulseStreamerApp.ViewModel
 
         /// <summary>
         /// This is lazy. Each enumeration rebuilds the pulses from the sequence as it is then. The
-        /// digital state mapping here pairs with the one in LoadFileArbitraryPulses, and the two
-        /// must change together so a save-then-load round trip keeps the states.
+        /// digital states are stored by name, High as HIGH, as the steady state stores them.
         /// </summary>
         public IEnumerable<ArbitraryPulse> ToFileArbitraryPulses()
         {
@@ -91,7 +90,7 @@ namespace PulseStreamerApp.ViewModel
                 var res = new ArbitraryPulse() {Ticks = elem.Ticks};
                 foreach (var digi in elem.Digital)
                 {
-                    res.DigitalChannels.Add(digi == DigitalState.Low ? File.DigitalState.High : File.DigitalState.Low);
+                    res.DigitalChannels.Add(digi == DigitalState.High ? File.DigitalState.High : File.DigitalState.Low);
                 }
                 foreach (var analog in elem.Analog)
                 {
@@ -110,7 +109,7 @@ namespace PulseStreamerApp.ViewModel
             RleSequence = pulses.Select(pulse => new RleSequenceElement()
             {
                 Ticks = pulse.Ticks,
-                Digital = new List<DigitalState>(pulse.DigitalChannels.Select(digital => digital == File.DigitalState.High ? DigitalState.Low : DigitalState.High)),
+                Digital = new List<DigitalState>(pulse.DigitalChannels.Select(digital => digital == File.DigitalState.High ? DigitalState.High : DigitalState.Low)),
                 Analog = new List<int>(pulse.AnalogChannels)
             }).ToList();
         }

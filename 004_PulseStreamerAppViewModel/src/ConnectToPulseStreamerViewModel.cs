@@ -108,10 +108,10 @@ namespace PulseStreamerApp.ViewModel
                 return;
             }
 
+            //verify the network configuraton
+            var client = new PulseStreamer.PulseStreamerClient(SelectedPulseStreamer.IPAddress);
             try
             {
-                //verify the network configuraton
-                var client = new PulseStreamer.PulseStreamerClient(SelectedPulseStreamer.IPAddress);
                 // The device gets 500 ms to answer; a timeout lands in the catch below and the
                 // dialog is not shown.
                 var cts = new CancellationTokenSource(500);
@@ -127,6 +127,7 @@ namespace PulseStreamerApp.ViewModel
             }
             catch (Exception e)
             {
+                client.Shutdown();
                 MessageBox.Show("Error get network configuration for " + SelectedPulseStreamer.IPAddress);
                 Logger.LogException(e, nameof(OnEditNetworkConfig));
                 return;
@@ -169,6 +170,9 @@ namespace PulseStreamerApp.ViewModel
         /// </summary>
         private async Task DiscoverPulseStreamers()
         {
+            // A scan still running ends first, so two scans never fill the list at once.
+            StopCommand();
+
             //Clear the old list
             DispatcherInvoke(() => _pulseStreamers.Clear());
 
@@ -225,6 +229,7 @@ namespace PulseStreamerApp.ViewModel
                 return;
 
             //Data stuff
+            StopCommand();
             _cancellationTokenSource = new CancellationTokenSource();
 
             //Get all IP Addresses in the subnet
@@ -317,6 +322,13 @@ namespace PulseStreamerApp.ViewModel
         //Adds a device to the list of abailable devices
         internal void AddDeviceToList(PulseStreamerHost psInfo)
         {
+            // Runs on the UI thread, so the lock is never held while waiting for that thread.
+            if (Application.Current != null && !Application.Current.Dispatcher.CheckAccess())
+            {
+                DispatcherInvoke(() => AddDeviceToList(psInfo));
+                return;
+            }
+
             lock (_scanLock)
             {
                 //Check if device reachable on the windows fallback IP 169.254.8.2, or the default IP 192.168.1.100 is already in list

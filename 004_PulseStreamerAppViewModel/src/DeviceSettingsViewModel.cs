@@ -1,5 +1,6 @@
 using System;
 using System.Reactive.Concurrency;
+using System.Reactive.Disposables;
 using System.Reactive.Linq;
 using System.Runtime.CompilerServices;
 using System.Threading;
@@ -43,13 +44,18 @@ namespace PulseStreamerApp.ViewModel
         private IDisposable CreateDeviceStatusSubscription()
         {
             var client = new PulseStreamerClient(this.DeviceAddress);
+            var scheduler = new EventLoopScheduler();
             // Polling runs on a dedicated event-loop thread. Results come back on the context
-            // captured here, so the view model should be built on the UI thread.
-            return Observable.Interval(TimeSpan.FromMilliseconds(1000))
-                             .ObserveOn(new EventLoopScheduler())
+            // captured here, so the view model should be built on the UI thread. Disposing ends
+            // the poll, then the thread and the connection.
+            return new CompositeDisposable(
+                Observable.Interval(TimeSpan.FromMilliseconds(1000))
+                             .ObserveOn(scheduler)
                              .SelectMany(_ => DeviceStatusHelpers.CheckStatusAsync(client))
                              .ObserveOn(SynchronizationContext.Current)
-                             .Subscribe(status => this.DeviceStatus = status);
+                             .Subscribe(status => this.DeviceStatus = status),
+                scheduler,
+                Disposable.Create(client.Shutdown));
         }
 
         #endregion

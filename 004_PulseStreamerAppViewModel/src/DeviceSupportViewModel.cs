@@ -1,6 +1,7 @@
 using System;
 using System.Net;
 using System.Reactive.Concurrency;
+using System.Reactive.Disposables;
 using System.Reactive.Linq;
 using System.Threading;
 using System.Threading.Tasks;
@@ -20,7 +21,7 @@ namespace PulseStreamerApp.ViewModel
     /// <summary>
     /// Shows whether the device firmware fits this client and keeps the connection text up to date.
     /// </summary>
-    public class DeviceSupportViewModel : ViewModelBase
+    public class DeviceSupportViewModel : ViewModelBase, IDisposable
     {
         #region [Fields]
 
@@ -79,15 +80,19 @@ namespace PulseStreamerApp.ViewModel
         private IDisposable CreateDeviceStatusSubscription()
         {
             var client = new PulseStreamerClient(this.DeviceAddress);
-            return Observable.Interval(TimeSpan.FromMilliseconds(1000))
-                             .ObserveOn(new EventLoopScheduler())
+            var scheduler = new EventLoopScheduler();
+            return new CompositeDisposable(
+                Observable.Interval(TimeSpan.FromMilliseconds(1000))
+                             .ObserveOn(scheduler)
                              .SelectMany(_ => DeviceStatusHelpers.CheckStatusAsync(client))
                              .ObserveOn(SynchronizationContext.Current)
                              .Subscribe(status =>
                              {
                                  this.IsConnected = status != DeviceStatus.NotConnected;
                                  this.DeviceInformation = this.GetConnectionDeviceString(status != DeviceStatus.NotConnected);
-                             });
+                             }),
+                scheduler,
+                Disposable.Create(client.Shutdown));
         }
 
 

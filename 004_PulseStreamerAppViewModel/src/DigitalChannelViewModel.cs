@@ -151,7 +151,8 @@ namespace PulseStreamerApp.ViewModel
                 {
                     case DigitalWaveformType.Constant:
                         {
-                            return FileDigitalWaveformType.DigitalConstant;
+                            // The file keeps a constant low output as the schema's off value.
+                            return HighLow == DigitalState.Low ? FileDigitalWaveformType.DigitalOff : FileDigitalWaveformType.DigitalConstant;
                         }
                     case DigitalWaveformType.SquareWave:
                         {
@@ -171,8 +172,13 @@ namespace PulseStreamerApp.ViewModel
             {
                 switch (value)
                 {
+                    case FileDigitalWaveformType.DigitalOff:
+                        WaveformType = DigitalWaveformType.Constant;
+                        HighLow = DigitalState.Low;
+                        break;
                     case FileDigitalWaveformType.DigitalConstant:
                         WaveformType = DigitalWaveformType.Constant;
+                        HighLow = DigitalState.High;
                         break;
                     case FileDigitalWaveformType.DigitalSquareWave:
                         WaveformType = DigitalWaveformType.SquareWave;

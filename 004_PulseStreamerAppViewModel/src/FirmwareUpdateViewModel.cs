@@ -306,7 +306,7 @@ namespace PulseStreamerApp.ViewModel
             client.DownloadProgressChanged += DownloadProgressChanged;
             client.DownloadFileCompleted += DownloadFileCompleted;
 
-            ct.Register(client.CancelAsync);
+            using var registration = ct.Register(client.CancelAsync);
 
             try
             {
@@ -337,16 +337,32 @@ namespace PulseStreamerApp.ViewModel
 
         private async void DownloadFileCompleted(object sender, AsyncCompletedEventArgs e)
         {
+            if (e.Cancelled)
+            {
+                OnOperationCanceled();
+                return;
+            }
+            // A failed download is reported where AutomaticUpdate awaits it.
+            if (e.Error != null)
+                return;
             UpdateStatus = UpdateStatus.Downloaded;
+            // Taken once, so a cancel during the extraction also reaches the installation.
+            var token = _cts.Token;
             try
             {
                 await Task.Run(() => ExtractZip(FirmwareUpdateDirectory.Instance.UpdateFileFullPath,
-                    FirmwareUpdateDirectory.Instance.UpdateDownloadPath), _cts.Token);
-                await InstallUpdate(_cts.Token);
+                    FirmwareUpdateDirectory.Instance.UpdateDownloadPath), token);
+                await InstallUpdate(token);
             }
             catch (OperationCanceledException)
             {
                 OnOperationCanceled();
+            }
+            catch (Exception ex)
+            {
+                UpdateStatus = UpdateStatus.UpdateFailed;
+                AddLog(ex.Message);
+                AddLog("An unexpected error occurred! Please try again.");
             }
         }
 
@@ -468,6 +484,9 @@ namespace PulseStreamerApp.ViewModel
                 if (result == MessageBoxResult.Yes)
                 {
                     _cts.Cancel();
+                    // The running steps keep the cancelled token; what the user starts next gets a new one.
+                    _cts = new CancellationTokenSource();
+                    updateCommand.CancellationToken = _cts.Token;
                     e.Cancel = true;
                 }
                 else

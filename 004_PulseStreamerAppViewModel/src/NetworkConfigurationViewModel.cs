@@ -166,6 +166,10 @@ namespace PulseStreamerApp.ViewModel
             {
                 SetStatusMessage("Host name change failed!", Brushes.Red);
             }
+            finally
+            {
+                psClient.Shutdown();
+            }
         }
 
 
@@ -177,12 +181,12 @@ namespace PulseStreamerApp.ViewModel
             IsProgressBarIndeterminate = true;
             SetStatusMessage("Testing new network settings...", Brushes.Green);
             PulseStreamerClient client = new PulseStreamerClient(CurrentIp);
-            // The MAC is read before the change because the device may come back at a different IP
-            // address, and the MAC is what identifies it afterwards.
-            String oldMacId = await client.getMac(new CancellationTokenSource(500).Token);
             bool successfullyUpdated = false;
             try
             {
+                // The MAC is read before the change because the device may come back at a different IP
+                // address, and the MAC is what identifies it afterwards.
+                String oldMacId = await client.getMac(new CancellationTokenSource(500).Token);
                 await client.setNetworkConfig(
                     NetworkConfig.StaticIPAddress.Trim(),
                     NetworkConfig.SubnetMask.Trim(),
@@ -288,7 +292,15 @@ namespace PulseStreamerApp.ViewModel
                 }
 
                 PulseStreamerClient client = new PulseStreamerClient(psinfo.IPAddress);
-                found = (await client.getMac(new CancellationTokenSource(500).Token)).Equals(oldMacId);
+                try
+                {
+                    found = (await client.getMac(new CancellationTokenSource(500).Token)).Equals(oldMacId);
+                }
+                catch (Exception)
+                {
+                    // A candidate that does not answer is not the device; the others are still asked.
+                    found = false;
+                }
                 client.Shutdown();
 
                 if (found)
@@ -367,6 +379,7 @@ namespace PulseStreamerApp.ViewModel
                 {
                     SetStatusMessage("Device not found!", Brushes.Red);
                 }
+                client.Shutdown();
             }
         }
 
@@ -379,11 +392,10 @@ namespace PulseStreamerApp.ViewModel
         {
             SetStatusMessage("Waiting for Pulse Streamer to reboot...", null);
             await Task.Delay(30000);
-            // Built before the scan and not updated, so it targets CurrentIp as it was before
-            // FindPulseStreamer may move it.
-            PulseStreamerClient client = new PulseStreamerClient(CurrentIp);
 
             var foundPulseStreamer = await FindPulseStreamer(pulseStreamerHost.Mac);
+            // Built after the scan, so it targets the address where the device was found again.
+            PulseStreamerClient client = new PulseStreamerClient(CurrentIp);
             success = foundPulseStreamer != null;            
             if (success)
                 Logger.Log(foundPulseStreamer.ToString(), nameof(CheckNetworkSettingsAppliedCorrectly));
@@ -391,8 +403,8 @@ namespace PulseStreamerApp.ViewModel
             if (success && IsStaticIp && !_directConnectionExpected)
             {
                 // On a routed network the address found by scanning must equal the requested
-                // static IP exactly; strings are compared as they are, without trimming.
-                success = CurrentIp.Equals(NetworkConfig.StaticIPAddress);
+                // static IP, trimmed as it was sent.
+                success = CurrentIp.Equals(NetworkConfig.StaticIPAddress.Trim());
                 success = success && await VerifyHostName(client);
                 client.Shutdown();
             }
@@ -402,7 +414,7 @@ namespace PulseStreamerApp.ViewModel
                 // stored setting is read back from the device.
                 var reply = await client.getNetworkConfigAsync(new CancellationTokenSource(500).Token);
                 NetworkConfig recNetworkConfigRead = NetworkConfig.FromNetworkReply(reply);
-                success = recNetworkConfigRead.StaticIPAddress.Equals(NetworkConfig.StaticIPAddress);
+                success = recNetworkConfigRead.StaticIPAddress.Equals(NetworkConfig.StaticIPAddress.Trim());
                 success = success && await VerifyHostName(client);
                 client.Shutdown();
             }
@@ -423,6 +435,7 @@ namespace PulseStreamerApp.ViewModel
             {
                 // The reboot request is sent whenever the device was not found again.
                 await TryReboot(client);
+                client.Shutdown();
             }
 
             return success;
@@ -481,8 +494,9 @@ namespace PulseStreamerApp.ViewModel
                     PulseStreamerHostName = await client.getHostName(new CancellationTokenSource(5000).Token);
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                Logger.LogException(ex, nameof(TrySetHostName));
             }
             return statusResult;
         }
