@@ -34,8 +34,8 @@ public partial class ConnectToPulseStreamerWindow
         if (!connectToPulseStreamerVm.GetIsSelectedPulseStreamerValid())
             return;
 
-        // The device is matched by the typed address, not by SelectedPulseStreamer, so the warning
-        // below reads firmware from the selection while compatibility comes from the match.
+        // The device is matched by the typed address, not by SelectedPulseStreamer, and the warning
+        // below reads its firmware from that match.
         var selectedPulse = connectToPulseStreamerVm.PulseStreamers.FirstOrDefault(x => x.IPAddress == connectToPulseStreamerVm.PulseStreamerAddress);
 
         if (selectedPulse == null)
@@ -43,7 +43,7 @@ public partial class ConnectToPulseStreamerWindow
 
         if (!selectedPulse.IsGuiCompatible)
         {
-            MessageBox.Show($"The installed pulse streamer application might not fully support the features of the device firmware {connectToPulseStreamerVm.SelectedPulseStreamer.FirmwareVersion}.\n" +
+            MessageBox.Show($"The installed pulse streamer application might not fully support the features of the device firmware {selectedPulse.FirmwareVersion}.\n" +
                             $"Please update in case of any problems or contact support@vendor.example!",
             "Different firmware version detected", MessageBoxButton.OK, MessageBoxImage.Information);
         }
