@@ -294,7 +294,8 @@ namespace PulseStreamerApp.ViewModel
                 PulseStreamerClient client = new PulseStreamerClient(psinfo.IPAddress);
                 try
                 {
-                    found = (await client.getMac(new CancellationTokenSource(500).Token)).Equals(oldMacId);
+                    // Case is ignored: PulseStreamerHost keeps the serial upper-cased as its Mac.
+                    found = (await client.getMac(new CancellationTokenSource(500).Token)).Equals(oldMacId, StringComparison.OrdinalIgnoreCase);
                 }
                 catch (Exception)
                 {
