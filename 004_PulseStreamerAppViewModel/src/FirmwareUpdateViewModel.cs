@@ -370,9 +370,6 @@ namespace PulseStreamerApp.ViewModel
         {
             AddLog("Update canceled!");
             FirmwareUpdateDirectory.Instance.DeleteFirmwareDirectory();
-            _cts.Dispose();
-            _cts = new CancellationTokenSource();
-            updateCommand.CancellationToken = _cts.Token;
         }
 
         private void ExtractZip(string sourceFile, string destination)
@@ -484,7 +481,8 @@ namespace PulseStreamerApp.ViewModel
                 if (result == MessageBoxResult.Yes)
                 {
                     _cts.Cancel();
-                    // The running steps keep the cancelled token; what the user starts next gets a new one.
+                    // The running steps keep the cancelled token; what the user starts next gets a
+                    // new one. This is the only place the source is cancelled and renewed.
                     _cts = new CancellationTokenSource();
                     updateCommand.CancellationToken = _cts.Token;
                     e.Cancel = true;

@@ -407,7 +407,6 @@ namespace PulseStreamerApp.ViewModel
                 // static IP, trimmed as it was sent.
                 success = CurrentIp.Equals(NetworkConfig.StaticIPAddress.Trim());
                 success = success && await VerifyHostName(client);
-                client.Shutdown();
             }
             else if (success && IsStaticIp && _directConnectionExpected)
             {
@@ -417,12 +416,10 @@ namespace PulseStreamerApp.ViewModel
                 NetworkConfig recNetworkConfigRead = NetworkConfig.FromNetworkReply(reply);
                 success = recNetworkConfigRead.StaticIPAddress.Equals(NetworkConfig.StaticIPAddress.Trim());
                 success = success && await VerifyHostName(client);
-                client.Shutdown();
             }
             else if (success && !IsStaticIp && !_directConnectionExpected)
             {
                 success = await VerifyHostName(client);
-                client.Shutdown();
             }
             else if (success && !IsStaticIp && _directConnectionExpected)
             {
@@ -430,14 +427,13 @@ namespace PulseStreamerApp.ViewModel
                 NetworkConfig recNetworkConfigRead = NetworkConfig.FromNetworkReply(reply);
                 success = !recNetworkConfigRead.IsStaticIp;
                 success = success && await VerifyHostName(client);
-                client.Shutdown();
             }
             else
             {
                 // The reboot request is sent whenever the device was not found again.
                 await TryReboot(client);
-                client.Shutdown();
             }
+            client.Shutdown();
 
             return success;
         }
